@@ -18,7 +18,7 @@ namespace offPow
         /// <summary>
         /// OCULTO is true while the form lives in the tray. ADVERTIDO ensures the early warning
         /// pops up only once per run and is reset in Aceptar. SALIR lets fmPpal_FormClosing pass
-        /// once the action has fired.
+        /// once the action has fired, until the next Aceptar.
         /// </summary>
         private Boolean OCULTO, ADVERTIDO, SALIR;
         /// <summary>
@@ -47,6 +47,12 @@ namespace offPow
             rbHora.Checked = !bTemporizador;
             if (bReiniciar)
                 cmbApagar.SelectedIndex = 1;
+            else if (bSuspender)
+                cmbApagar.SelectedIndex = 2;
+            else if (bHibernar)
+                cmbApagar.SelectedIndex = 3;
+            else if (bFinProceso)
+                cmbApagar.SelectedIndex = 4;
             else
                 cmbApagar.SelectedIndex = 0;
             cbAdvertir.Checked = bAdvertencia;
@@ -58,6 +64,9 @@ namespace offPow
                     // Throws if no process has that id; the message is shown and PROCESOID stays
                     // empty.
                     PROCESO = System.Diagnostics.Process.GetProcessById(sCodProceso);
+                    // Picks it in the list that index 4 opened, which closes the list.
+                    procesos1.ProcessID = sCodProceso.ToString();
+                    btAceptProceso_MouseClick(null, null);
                     teProces.Text = PROCESO.ProcessName;
                     PROCESOID = sCodProceso.ToString();
                 }
@@ -200,6 +209,7 @@ namespace offPow
                 bCancelar.Enabled = true;
                 bCancelar.Focus();
                 ADVERTIDO = false;
+                SALIR = false;
                 PASSWD = tePass.Text;
                 return true;
             }
@@ -281,10 +291,8 @@ namespace offPow
                 // The warning only brings back a form that is hidden in the tray.
                 if (OCULTO & ADVERTIDO == false & cbAdvertir.Checked == true)
                 {
-                    // Only the seconds field is compared, so any numAdvert of 60 or more fires as
-                    // soon as hours and minutes both read 00.
-                    if (tbHora.Text.Substring(0, 2) == "00" & tbHora.Text.Substring(3, 2) == "00" &
-                        Convert.ToInt16(tbHora.Text.Substring(6, 2)) < this.numAdvert.Value)
+                    if (Convert.ToInt32(tbHora.Text.Substring(0, 2)) * 3600 + Convert.ToInt32(tbHora.Text.Substring(3, 2)) * 60 +
+                        Convert.ToInt32(tbHora.Text.Substring(6, 2)) < this.numAdvert.Value)
                     {
                         TopMost = true;
                         this.Refresh();
