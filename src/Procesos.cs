@@ -58,7 +58,18 @@ namespace offPow
 
         public void TerminateProcess()
         {
-            Process.GetProcessById(Convert.ToInt32(ProcessID)).Kill();
+            try
+            {
+                Process.GetProcessById(Convert.ToInt32(ProcessID)).Kill();
+            }
+            catch (ArgumentException)
+            {
+                // The process has already ended (no process has that id any more).
+            }
+            catch (InvalidOperationException)
+            {
+                // The process has already ended (it exited before Kill).
+            }
         }
 
         private void lvProcesos_SelectedIndexChanged(object sender, EventArgs e)

@@ -220,6 +220,16 @@ namespace offPow.Tests
             Programar(0, 0, 2);
             Esperar(Inactivo, 10);
             Assert.True(hijo.WaitForExit(3000));
+
+            // A process that ends by itself before zero: the countdown still returns to idle.
+            Process otro = Process.Start("sleep", "60");
+            C<Button>("btSelecProcess").PerformClick();
+            Lista("procesos1").Items.Cast<ListViewItem>().Single(i => i.Text == otro.Id.ToString()).Selected = true;
+            Clic(C<Button>("btAceptProceso"));
+            Programar(0, 0, 2);
+            otro.Kill();
+            Esperar(Inactivo, 10);
+            Assert.True(Inactivo());
         }
 
         [Fact]
