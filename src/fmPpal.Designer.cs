@@ -326,7 +326,7 @@ namespace offPow
             this.cbPass.Text = "Con contraseña:";
             this.toolTip1.SetToolTip(this.cbPass, "Proteger programación con contraseña");
             this.cbPass.UseVisualStyleBackColor = true;
-            this.cbPass.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged_1);
+            this.cbPass.CheckedChanged += new System.EventHandler(this.cbPass_CheckedChanged);
             // 
             // cbAdvertir
             // 
@@ -371,7 +371,7 @@ namespace offPow
             this.tePass.TabIndex = 16;
             this.toolTip1.SetToolTip(this.tePass, "Especificar contraseña y pulsar OK");
             this.tePass.UseSystemPasswordChar = true;
-            this.tePass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+            this.tePass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tePass_KeyPress);
             // 
             // label1
             // 

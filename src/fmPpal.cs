@@ -350,7 +350,7 @@ namespace offPow
             }
         }
 
-        private void checkBox2_CheckedChanged_1(object sender, EventArgs e)
+        private void cbPass_CheckedChanged(object sender, EventArgs e)
         {
             // Unchecking also drops a password that was already stored.
             tePass.Enabled = cbPass.Checked;
@@ -409,7 +409,7 @@ namespace offPow
             }
         }
 
-        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void tePass_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the password box acts like pressing the ok button.
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
