@@ -239,8 +239,7 @@ namespace offPow
                 tePass.Enabled = true;
                 button1.Enabled = true;
                 tePass.Focus();
-                Point pPos = new Point(tePass.Left + this.Left + groupBox1.Left + 25, tePass.Top + this.Top + groupBox1.Top + 40);
-                Cursor.Position = pPos;
+                Cursor.Position = new Point(tePass.Left + this.Left + groupBox1.Left + 25, tePass.Top + this.Top + groupBox1.Top + 40);
             }
             else
             {
@@ -371,8 +370,7 @@ namespace offPow
             if (bAceptar.Enabled == false & SALIR == false)
             {
                 e.Cancel = true;
-                Point pPos = new Point(bCancelar.Left + this.Left + 40, bCancelar.Top + this.Top + 60);
-                Cursor.Position = pPos;
+                Cursor.Position = new Point(bCancelar.Left + this.Left + 40, bCancelar.Top + this.Top + 60);
             }
         }
 
